@@ -1,0 +1,9 @@
+namespace ClassLibrary1
+{
+    /// <summary>
+    /// Declares no members, so instances carry no state or behavior.
+    /// </summary>
+    public class Class1
+    {
+    }
+}
