@@ -6,7 +6,7 @@ namespace Simple
     /// </summary>
     public class FirstService : IFirstService, IFirstService2
     {
-        public string GetData3()
+        public string GetData3(Customer c)
         {
             return "Hello world";
         }

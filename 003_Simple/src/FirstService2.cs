@@ -5,7 +5,7 @@ namespace Simple
     /// </summary>
     public class FirstService2 : IFirstService, IFirstService2
     {
-        public string GetData3()
+        public string GetData3(Customer c)
         {
             return "Hello world33";
         }
